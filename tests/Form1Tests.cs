@@ -8,6 +8,8 @@ namespace RalvoLix.Tests
 	// Drives the real Form1 through the controls that InitializeComponent wires; needs DISPLAY.
 	public class Form1Tests
 	{
+		private static readonly string[] AllServices = { "chkOil", "chkLube", "chkRadiator", "chkTransmission", "chkInspection", "chkMuffler", "chkTire" };
+
 		private static Form1 Open(string part, string labour, params string[] ticked)
 		{
 			Form1 form = new Form1();
@@ -93,7 +95,7 @@ namespace RalvoLix.Tests
 		[Fact]
 		public void Calculate_CountsEveryTickedServicePrice()
 		{
-			using (Form1 form = Open("", "", "chkOil", "chkLube", "chkRadiator", "chkTransmission", "chkInspection", "chkMuffler", "chkTire"))
+			using (Form1 form = Open("", "", AllServices))
 			{
 				Calculate(form);
 				AssertResults(form, 0m, "RM", 0m, 91m + 63m + 105m + 280m + 52m + 350m + 70m);
@@ -132,7 +134,7 @@ namespace RalvoLix.Tests
 		[Fact]
 		public void Clear_EmptiesEveryInputAndResult_KeepingTheColour()
 		{
-			using (Form1 form = Open("100", "2", "chkOil", "chkLube", "chkRadiator", "chkTransmission", "chkInspection", "chkMuffler", "chkTire"))
+			using (Form1 form = Open("100", "2", AllServices))
 			{
 				Calculate(form);
 				form.RedToolStripMenuItem.PerformClick();
