@@ -94,7 +94,7 @@ namespace RalvoLix
 
 			decOther = 0m;
 			// A negative value in either box drops both parts and labour from the total, not just
-			// the bad one; the other charges and tax are still added.
+			// the bad one; the other charges and tax on positive parts are still added.
 			if (decLabour < 0 || decPart < 0)
 			{
 				VB.Interaction.MsgBox("Please enter positive numbers for parts and labour", VB.MsgBoxStyle.OkOnly);
@@ -115,6 +115,7 @@ namespace RalvoLix
 			decimal decPart;
 			decimal taxOnParts;
 			decimal.TryParse(txtPart.Text, out decPart);
+			if (decPart < 0) decPart = 0m; // negative parts are left out of the total, so they get no tax
 			// Goes through double, so the 6% tax can carry binary rounding noise; e.g. parts 100
 			// gives about 6.00 shown as RM6.00 only after "C2" rounding.
 			taxOnParts = new decimal(0.06 * System.Convert.ToDouble(decPart));

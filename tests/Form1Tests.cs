@@ -127,7 +127,8 @@ namespace RalvoLix.Tests
 				form.txtPart.Text = "-100";
 				form.txtLabour.Text = "2";
 				Assert.Equal(1, Calculate(form));
-				Assert.Equal(85m.ToString("C2"), form.lblFees.Text);
+				Assert.Equal(0m.ToString("C2"), form.lblTax.Text);
+				Assert.Equal(91m.ToString("C2"), form.lblFees.Text);
 			}
 		}
 
