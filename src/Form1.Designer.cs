@@ -63,9 +63,9 @@ namespace RalvoLix
 			btnExit = new System.Windows.Forms.Button();
 			btnExit.Click += new EventHandler(btnExit_Click);
 			MenuStrip1 = new System.Windows.Forms.MenuStrip();
-			EditToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			OutputColoursToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			OutputColoursToolStripMenuItem.Click += new EventHandler(OutputColoursToolStripMenuItem_Click);
+			ColoursToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			BlackToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			BlackToolStripMenuItem.Click += new EventHandler(BlackToolStripMenuItem_Click);
 			BlueToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			BlueToolStripMenuItem.Click += new EventHandler(BlueToolStripMenuItem_Click);
 			RedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -358,7 +358,7 @@ namespace RalvoLix
 			//MenuStrip1
 			//
 			MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-				EditToolStripMenuItem
+				ColoursToolStripMenuItem
 			});
 			MenuStrip1.Location = new System.Drawing.Point(0, 0);
 			MenuStrip1.Name = "MenuStrip1";
@@ -366,23 +366,23 @@ namespace RalvoLix
 			MenuStrip1.TabIndex = 2;
 			MenuStrip1.Text = "MenuStrip1";
 			//
-			//EditToolStripMenuItem
+			//ColoursToolStripMenuItem
 			//
-			EditToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-				OutputColoursToolStripMenuItem,
+			ColoursToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+				BlackToolStripMenuItem,
 				BlueToolStripMenuItem,
 				RedToolStripMenuItem,
 				GreenToolStripMenuItem
 			});
-			EditToolStripMenuItem.Name = "EditToolStripMenuItem";
-			EditToolStripMenuItem.Size = new System.Drawing.Size(60, 20);
-			EditToolStripMenuItem.Text = "&Colours";
+			ColoursToolStripMenuItem.Name = "ColoursToolStripMenuItem";
+			ColoursToolStripMenuItem.Size = new System.Drawing.Size(60, 20);
+			ColoursToolStripMenuItem.Text = "&Colours";
 			//
-			//OutputColoursToolStripMenuItem
+			//BlackToolStripMenuItem
 			//
-			OutputColoursToolStripMenuItem.Name = "OutputColoursToolStripMenuItem";
-			OutputColoursToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-			OutputColoursToolStripMenuItem.Text = "Blac&k";
+			BlackToolStripMenuItem.Name = "BlackToolStripMenuItem";
+			BlackToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+			BlackToolStripMenuItem.Text = "Blac&k";
 			//
 			//BlueToolStripMenuItem
 			//
@@ -463,8 +463,8 @@ namespace RalvoLix
 		internal System.Windows.Forms.Button btnClear;
 		internal System.Windows.Forms.Button btnExit;
 		internal System.Windows.Forms.MenuStrip MenuStrip1;
-		internal System.Windows.Forms.ToolStripMenuItem EditToolStripMenuItem;
-		internal System.Windows.Forms.ToolStripMenuItem OutputColoursToolStripMenuItem;
+		internal System.Windows.Forms.ToolStripMenuItem ColoursToolStripMenuItem;
+		internal System.Windows.Forms.ToolStripMenuItem BlackToolStripMenuItem;
 		internal System.Windows.Forms.ToolStripMenuItem BlueToolStripMenuItem;
 		internal System.Windows.Forms.ToolStripMenuItem RedToolStripMenuItem;
 		internal System.Windows.Forms.ToolStripMenuItem GreenToolStripMenuItem;

@@ -182,7 +182,7 @@ namespace RalvoLix
 			this.Close();
 		}
 
-		private void OutputColoursToolStripMenuItem_Click(object sender, EventArgs e) // load black colour
+		private void BlackToolStripMenuItem_Click(object sender, EventArgs e) // load black colour
 		{
 			lblFees.ForeColor = Color.Black;
 			lblPart.ForeColor = Color.Black;

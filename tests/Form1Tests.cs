@@ -156,7 +156,7 @@ namespace RalvoLix.Tests
 			using (Form1 form = Open("", ""))
 			{
 				Color[] colours = { Color.Black, Color.Blue, Color.Red, Color.Green };
-				ToolStripItemCollection items = form.EditToolStripMenuItem.DropDownItems;
+				ToolStripItemCollection items = form.ColoursToolStripMenuItem.DropDownItems;
 				for (int i = 0; i < colours.Length; i++)
 				{
 					items[i].PerformClick();
