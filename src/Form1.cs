@@ -113,23 +113,16 @@ namespace RalvoLix
 			// Calculate the total GST related to the cost of parts
 
 			decimal decPart;
-			decimal taxOnParts;
 			decimal.TryParse(txtPart.Text, out decPart);
 			if (decPart < 0) decPart = 0m; // negative parts are left out of the total, so they get no tax
 			// Goes through double, so the 6% tax can carry binary rounding noise; e.g. parts 100
 			// gives about 6.00 shown as RM6.00 only after "C2" rounding.
-			taxOnParts = new decimal(0.06 * System.Convert.ToDouble(decPart));
-
-			return taxOnParts;
+			return new decimal(0.06 * System.Convert.ToDouble(decPart));
 		}
 
 		private decimal totalCharges(decimal oilLube, decimal flush, decimal misc, decimal others, decimal tax)
 		{
-			decimal decTotal;
-
-			decTotal = oilLube + flush + misc + others + tax;
-
-			return decTotal;
+			return oilLube + flush + misc + others + tax;
 		}
 
 		/// <summary>
